@@ -1,0 +1,5 @@
+// Stand-in for Rewired: only what src/ uses of it.
+namespace Rewired {
+    public interface IControllerTemplateAxis {
+    }
+}
