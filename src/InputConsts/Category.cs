@@ -1,5 +1,5 @@
 namespace InputConsts {
-    public static class Category  {
+    public static class Category {
 		public const int Default = 0;
 	}
 }
